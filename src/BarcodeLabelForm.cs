@@ -931,7 +931,7 @@ public sealed class BarcodeLabelForm : Form
         {
             if (ColumnNames.IsAdmin)
             {
-                AdminForm adminForm = new AdminForm();
+                RegistrationForm adminForm = new RegistrationForm();
                 adminForm.Show();
             }
             else

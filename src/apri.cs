@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using System.Web.Services.Protocols;
 
-public sealed class SplashForm2 : Form
+public sealed class AboutForm : Form
 {
 	private System.ComponentModel.IContainer components;
 	private GroupBox groupBox;
@@ -12,7 +12,7 @@ public sealed class SplashForm2 : Form
 	private PictureBox pictureBox;
 	private Label releaseVersion;
 
-	public SplashForm2()
+	public AboutForm()
 	{
 		InitializeComponent();
 	}
@@ -41,7 +41,7 @@ public sealed class SplashForm2 : Form
 
 	private void InitializeComponent()
 	{
-		System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SplashForm2));
+		System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AboutForm));
 		this.groupBox = new GroupBox();
 		this.releaseVersion = new Label();
 		this.labelInfo = new Label();

@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+internal static class AppInfo
+{
+	public static string GetPath()
+	{
+		return Application.StartupPath;
+	}
+}

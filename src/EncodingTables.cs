@@ -1,0 +1,6 @@
+using System.Collections.Generic;
+
+internal static class EncodingTables
+{
+	public static Dictionary<string, int> CodeTableA;
+}

@@ -1,0 +1,134 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+public class StartTests : IDisposable
+{
+    private static readonly string LicenceFile = Environment.SystemDirectory + "/barkodYazLisans.ini";
+
+    private readonly string savedLicence = File.Exists(LicenceFile) ? File.ReadAllText(LicenceFile) : null;
+
+    public void Dispose()
+    {
+        Ui.CloseAll();
+        if (savedLicence != null)
+        {
+            File.WriteAllText(LicenceFile, savedLicence);
+        }
+        else
+        {
+            File.Delete(LicenceFile);
+        }
+    }
+
+    private static Type FirstFormOfStart()
+    {
+        Type shown = null;
+        Timer timer = new Timer { Interval = 300 };
+        timer.Tick += (sender, e) =>
+        {
+            timer.Stop();
+            shown = Application.OpenForms[0].GetType();
+            Application.OpenForms[0].Close();
+        };
+        timer.Start();
+        typeof(BarcodeLabelForm).Assembly.EntryPoint.Invoke(null, null);
+        timer.Dispose();
+        return shown;
+    }
+
+    [Fact]
+    public void LicenceGateOpensLockScreenWithoutKeyAndSplashWithIt()
+    {
+        File.Delete(LicenceFile);
+        Assert.Equal(typeof(LockScreenForm), FirstFormOfStart());
+
+        File.WriteAllText(LicenceFile, "[Lisans]\nAnahtar_barkodYaz=S0VZ\n");
+        Assert.Equal(typeof(SplashForm), FirstFormOfStart());
+    }
+
+    [Fact]
+    public void SplashOpensMainWindowAfterThreeSeconds()
+    {
+        SplashForm splash = new SplashForm();
+        splash.Show();
+        Ui.Pump(2500);
+        Assert.Null(Ui.Open<BarcodeLabelForm>());
+        Ui.Pump(2000);
+        Assert.NotNull(Ui.Open<BarcodeLabelForm>());
+        Assert.False(splash.Visible);
+    }
+
+    [Fact]
+    public void ActivationStoresTheKeyEncryptedAndAsksForRestart()
+    {
+        File.Delete(LicenceFile);
+        LockScreenForm lockScreen = new LockScreenForm();
+        Ui.Get<TextBox>(lockScreen, "keyTextBox").Text = "ABCD-1234";
+        Ui.Click(lockScreen, "ActivateButton_Click");
+
+        string stored = File.ReadAllText(LicenceFile);
+        Assert.Contains("Anahtar_barkodYaz=" + Ui.Call("StringCrypto", "df", "ABCD-1234", string.Empty), stored);
+        Assert.DoesNotContain("ABCD-1234", stored);
+        Assert.NotNull(Ui.Open<RestartForm>());
+        Assert.Equal("Lisans anahtarınız kaydedildi. Programın yeniden başlatılması gerekiyor.", RestartForm.MessageText);
+    }
+
+    [Fact]
+    public void ActivationWithEmptyKeyWarnsAndStoresNothing()
+    {
+        File.Delete(LicenceFile);
+        LockScreenForm lockScreen = new LockScreenForm();
+        Ui.Click(lockScreen, "ActivateButton_Click");
+
+        Assert.False(File.Exists(LicenceFile));
+        Assert.Equal("Lütfen lisans anahtarınızı giriniz.", RestartForm.MessageText);
+    }
+
+    [Fact]
+    public void AboutButtonOfLockScreenOpensAboutBoxWithBuildNumber()
+    {
+        LockScreenForm lockScreen = new LockScreenForm();
+        lockScreen.Show();
+        Ui.Click(lockScreen, "AboutButton_Click");
+
+        AboutForm about = Ui.Open<AboutForm>();
+        Assert.NotNull(about);
+        Assert.Matches(@"^\(build: \d+\)$", Ui.Get<Label>(about, "releaseVersion").Text);
+        Assert.True(lockScreen.IsDisposed);
+    }
+
+    [Fact]
+    public void RestartFormShowsMessageCountsDownAndNoKeepsOnlyOk()
+    {
+        RestartForm.MessageText = "Mesaj metni";
+        RestartForm.WindowTitle = "Başlık";
+        RestartForm restart = new RestartForm();
+        restart.Show();
+        Ui.Pump(1300);
+        Button ok = Ui.Get<Button>(restart, "buttonRestart");
+        Assert.Equal("Mesaj metni", Ui.Get<Label>(restart, "labelMessage").Text);
+        Assert.Equal("Başlık", restart.Text);
+        Assert.Equal("TAMAM (14)", ok.Text);
+
+        int left = ok.Left;
+        Ui.Click(restart, "buttonNo_Click");
+        Assert.False(Ui.Get<Button>(restart, "buttonNo").Visible);
+        Assert.Equal(left - 100, ok.Left);
+    }
+
+    [Fact]
+    public void CaughtErrorIsAppendedToTheLogFile()
+    {
+        string log = Application.StartupPath + "/hata.log";
+        File.Delete(log);
+        AboutForm about = new AboutForm();
+        Ui.Set(about, "releaseVersion", null);
+        Ui.Click(about, "SplashForm2_Load");
+
+        string[] lines = File.ReadAllLines(log);
+        Assert.Contains(" | barkodYaz Hakkında | Object reference not set", lines[0]);
+    }
+}
