@@ -25,9 +25,9 @@ internal static class Ui
         return typeof(BarcodeLabelForm).Assembly.GetType(type).GetMethod(method, Members).Invoke(null, arguments);
     }
 
-    public static void Click(object form, string handler)
+    public static void Click(object form, string handler, EventArgs e = null)
     {
-        form.GetType().GetMethod(handler, Members).Invoke(form, new object[] { null, EventArgs.Empty });
+        form.GetType().GetMethod(handler, Members).Invoke(form, new object[] { null, e ?? EventArgs.Empty });
     }
 
     // Runs the action; each modal dialog it opens is answered (OK where it has one) and its text kept.
