@@ -123,12 +123,17 @@ public class StartTests : IDisposable
     public void CaughtErrorIsAppendedToTheLogFile()
     {
         string log = Application.StartupPath + "/hata.log";
-        File.Delete(log);
-        AboutForm about = new AboutForm();
-        Ui.Set(about, "releaseVersion", null);
-        Ui.Click(about, "SplashForm2_Load");
+        File.WriteAllText(log, "önceki kayıt" + Environment.NewLine);
+        BarcodeLabelForm form = new BarcodeLabelForm();
+        form.Show();
+        Ui.Get<TextBox>(form, "codeTextBox").Text = "LOG1";
+        Ui.Click(form, "generateButton_Click");
+        Ui.Get<TextBox>(form, "heightTextBox").Text = "yüksek";
+        Ui.Click(form, "barcodePictureBox_Click");
 
         string[] lines = File.ReadAllLines(log);
-        Assert.Contains(" | barkodYaz Hakkında | Object reference not set", lines[0]);
+        Assert.Equal("önceki kayıt", lines[0]);
+        Assert.Contains(" | barkodYaz - Barkod ve Etiket Yazdırma | Input string was not in a correct format.", lines[1]);
+        Assert.Null(Ui.Open<BarcodeForm>());
     }
 }
