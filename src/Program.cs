@@ -16,7 +16,11 @@ internal static class Program
 		GetPrivateProfileString(ResourceStrings.cy(-678104509), ResourceStrings.cy(-678104460) + ColumnNames.fl, string.Empty, licenceKey, 255, Environment.SystemDirectory + ResourceStrings.cy(-678104480));
 		if (licenceKey.Length == 0)
 		{
-			Application.Run(new LockScreenForm());
+			// The lock screen may close for the about box, so the program runs until its last window closes.
+			ApplicationContext context = new ApplicationContext();
+			Application.Idle += (sender, e) => { if (Application.OpenForms.Count == 0) context.ExitThread(); };
+			new LockScreenForm().Show();
+			Application.Run(context);
 		}
 		else
 		{

@@ -23,15 +23,26 @@ public class StartTests : IDisposable
         }
     }
 
-    private static Type FirstFormOfStart()
+    // Starts the program by its entry point; each step runs on a tick of its message loop, and after
+    // the last one every window is closed, as a user would. Returns the first window the start showed.
+    private static Type Start(params Action[] steps)
     {
         Type shown = null;
+        int step = 0;
         Timer timer = new Timer { Interval = 300 };
         timer.Tick += (sender, e) =>
         {
+            shown = shown ?? Application.OpenForms[0].GetType();
+            if (step < steps.Length)
+            {
+                steps[step++]();
+                return;
+            }
             timer.Stop();
-            shown = Application.OpenForms[0].GetType();
-            Application.OpenForms[0].Close();
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                form.Close();
+            }
         };
         timer.Start();
         typeof(BarcodeLabelForm).Assembly.EntryPoint.Invoke(null, null);
@@ -40,13 +51,21 @@ public class StartTests : IDisposable
     }
 
     [Fact]
-    public void LicenceGateOpensLockScreenWithoutKeyAndSplashWithIt()
+    public void LicenceGateOpensLockScreenWithoutKeyAndSplashAfterActivation()
     {
         File.Delete(LicenceFile);
-        Assert.Equal(typeof(LockScreenForm), FirstFormOfStart());
+        Assert.Equal(typeof(LockScreenForm), Start(() =>
+        {
+            LockScreenForm lockScreen = Ui.Open<LockScreenForm>();
+            Ui.Get<TextBox>(lockScreen, "keyTextBox").Text = "ABCD-1234";
+            Ui.Get<Button>(lockScreen, "activateButton").PerformClick();
+        }));
 
-        File.WriteAllText(LicenceFile, "[Lisans]\nAnahtar_barkodYaz=S0VZ\n");
-        Assert.Equal(typeof(SplashForm), FirstFormOfStart());
+        string stored = File.ReadAllText(LicenceFile);
+        Assert.Contains("Anahtar_barkodYaz=" + Ui.Call("StringCrypto", "df", "ABCD-1234", string.Empty), stored);
+        Assert.DoesNotContain("ABCD-1234", stored);
+        Assert.Equal("Lisans anahtarınız kaydedildi. Programın yeniden başlatılması gerekiyor.", RestartForm.MessageText);
+        Assert.Equal(typeof(SplashForm), Start());
     }
 
     [Fact]
@@ -62,21 +81,6 @@ public class StartTests : IDisposable
     }
 
     [Fact]
-    public void ActivationStoresTheKeyEncryptedAndAsksForRestart()
-    {
-        File.Delete(LicenceFile);
-        LockScreenForm lockScreen = new LockScreenForm();
-        Ui.Get<TextBox>(lockScreen, "keyTextBox").Text = "ABCD-1234";
-        Ui.Click(lockScreen, "ActivateButton_Click");
-
-        string stored = File.ReadAllText(LicenceFile);
-        Assert.Contains("Anahtar_barkodYaz=" + Ui.Call("StringCrypto", "df", "ABCD-1234", string.Empty), stored);
-        Assert.DoesNotContain("ABCD-1234", stored);
-        Assert.NotNull(Ui.Open<RestartForm>());
-        Assert.Equal("Lisans anahtarınız kaydedildi. Programın yeniden başlatılması gerekiyor.", RestartForm.MessageText);
-    }
-
-    [Fact]
     public void ActivationWithEmptyKeyWarnsAndStoresNothing()
     {
         File.Delete(LicenceFile);
@@ -88,16 +92,17 @@ public class StartTests : IDisposable
     }
 
     [Fact]
-    public void AboutButtonOfLockScreenOpensAboutBoxWithBuildNumber()
+    public void AboutButtonOfLockScreenLeavesAboutBoxOpenWhileTheProgramRuns()
     {
-        LockScreenForm lockScreen = new LockScreenForm();
-        lockScreen.Show();
-        Ui.Click(lockScreen, "AboutButton_Click");
+        File.Delete(LicenceFile);
+        AboutForm about = null;
+        Start(
+            () => Ui.Get<Button>(Ui.Open<LockScreenForm>(), "aboutButton").PerformClick(),
+            () => about = Ui.Open<AboutForm>());
 
-        AboutForm about = Ui.Open<AboutForm>();
         Assert.NotNull(about);
         Assert.Matches(@"^\(build: \d+\)$", Ui.Get<Label>(about, "releaseVersion").Text);
-        Assert.True(lockScreen.IsDisposed);
+        Assert.Empty(Application.OpenForms);
     }
 
     [Fact]
