@@ -54,16 +54,20 @@ public class StartTests : IDisposable
     public void LicenceGateOpensLockScreenWithoutKeyAndSplashAfterActivation()
     {
         File.Delete(LicenceFile);
-        Assert.Equal(typeof(LockScreenForm), Start(() =>
-        {
-            LockScreenForm lockScreen = Ui.Open<LockScreenForm>();
-            Ui.Get<TextBox>(lockScreen, "keyTextBox").Text = "ABCD-1234";
-            Ui.Get<Button>(lockScreen, "activateButton").PerformClick();
-        }));
+        RestartForm restart = null;
+        Assert.Equal(typeof(LockScreenForm), Start(
+            () =>
+            {
+                LockScreenForm lockScreen = Ui.Open<LockScreenForm>();
+                Ui.Get<TextBox>(lockScreen, "keyTextBox").Text = "ABCD-1234";
+                Ui.Get<Button>(lockScreen, "activateButton").PerformClick();
+            },
+            () => restart = Ui.Open<RestartForm>()));
 
         string stored = File.ReadAllText(LicenceFile);
         Assert.Contains("Anahtar_barkodYaz=" + Ui.Call("StringCrypto", "df", "ABCD-1234", string.Empty), stored);
         Assert.DoesNotContain("ABCD-1234", stored);
+        Assert.NotNull(restart);
         Assert.Equal("Lisans anahtarınız kaydedildi. Programın yeniden başlatılması gerekiyor.", RestartForm.MessageText);
         Assert.Equal(typeof(SplashForm), Start());
     }
