@@ -81,15 +81,15 @@ public sealed class BarcodeForm : Form
         {
             if (onc < trckAlan.Value)
             {
-                BarWidth += trckAlan.Value;
-                BarHeight += trckAlan.Value;
+                BarWidth += trckAlan.Value - onc;
+                BarHeight += trckAlan.Value - onc;
                 txtAlan.Text = BarWidth.ToString();
                 txtBoy.Text = BarHeight.ToString();
             }
             else if (onc > trckAlan.Value)
             {
-                BarWidth -= trckAlan.Value;
-                BarHeight -= trckAlan.Value;
+                BarWidth -= onc - trckAlan.Value;
+                BarHeight -= onc - trckAlan.Value;
                 txtAlan.Text = BarWidth.ToString();
                 txtBoy.Text = BarHeight.ToString();
             }
@@ -326,10 +326,10 @@ public sealed class BarcodeForm : Form
             if (barkod_tipi != TYPE.UNSPECIFIED)
             {
                 BarcodePicture.Image = barkod.Encode(barkod_tipi, EncodedData, x, y);
-            }
 
-            BarcodePicture.Width = BarcodePicture.Image.Width;
-            BarcodePicture.Height = BarcodePicture.Image.Height;
+                BarcodePicture.Width = BarcodePicture.Image.Width;
+                BarcodePicture.Height = BarcodePicture.Image.Height;
+            }
         }
         catch (Exception ex)
         {
@@ -573,6 +573,7 @@ public sealed class BarcodeForm : Form
         {
             //LOG
             ErrorLogger.YazLog(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            MessageBox.Show("HATA OLDU !" + ex.Message.ToString(), "UYARI", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }
 
@@ -632,6 +633,7 @@ public sealed class BarcodeForm : Form
         {
             //LOG
             ErrorLogger.YazLog(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            MessageBox.Show("HATA OLDU !" + ex.Message.ToString(), "UYARI", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }
 
@@ -643,8 +645,8 @@ public sealed class BarcodeForm : Form
             {
                 return;
             }
-            pnlSurukle.Width = Convert.ToInt32(txtKalipYukseklik.Text);
-            pnlSurukle.Height = Convert.ToInt32(txtKalipGenislik.Text);
+            pnlSurukle.Width = Convert.ToInt32(txtKalipGenislik.Text);
+            pnlSurukle.Height = Convert.ToInt32(txtKalipYukseklik.Text);
             Bitmap bmp = new Bitmap(pnlSurukle.Width, pnlSurukle.Height);
             pnlSurukle.DrawToBitmap(bmp, new System.Drawing.Rectangle(0, 0, pnlSurukle.Width, pnlSurukle.Height));
             bmp.Save(folderBrowserDialog1.SelectedPath + "/" + ImageName + ".png", System.Drawing.Imaging.ImageFormat.Png);

@@ -67,6 +67,11 @@ public class DesignerTests : IDisposable
 
         Ui.Get<TrackBar>(designer, "trckAlan").Value = 10;
         Assert.Equal(new Size(310, 60), designer.BarcodePicture.Image.Size);
+        Ui.Get<TrackBar>(designer, "trckAlan").Value = 11;
+        Ui.Get<TrackBar>(designer, "trckAlan").Value = 12;
+        Assert.Equal(new Size(312, 62), designer.BarcodePicture.Image.Size);
+        Ui.Get<TrackBar>(designer, "trckAlan").Value = 11;
+        Assert.Equal(new Size(311, 61), designer.BarcodePicture.Image.Size);
         Ui.Get<TrackBar>(designer, "trckAlan").Value = 0;
         Assert.Equal(new Size(300, 50), designer.BarcodePicture.Image.Size);
     }
@@ -75,6 +80,7 @@ public class DesignerTests : IDisposable
     public void LayoutIsInsertedThenUpdatedAndLoadedBack()
     {
         BarcodeForm designer = OpenForNewRecord();
+        BarcodeForm second = Reopen(designer);
         designer.BarcodePicture.Location = new Point(30, 40);
         Ui.Click(designer, "btnKaydet_Click");
         Assert.Equal("Güncelle", Ui.Get<Button>(designer, "btnKaydet").Text);
@@ -87,6 +93,9 @@ public class DesignerTests : IDisposable
         Assert.Equal(new Point(70, 80), reopened.BarcodePicture.Location);
         Assert.Equal(new Point(5, 6), Ui.Get<Label>(reopened, "label7").Location);
         Assert.Equal("Güncelle", Ui.Get<Button>(reopened, "btnKaydet").Text);
+
+        // A second designer opened before the first saved can't insert the layout again: it says so.
+        Assert.StartsWith("HATA OLDU !", Assert.Single(Ui.Answering(() => Ui.Click(second, "btnKaydet_Click"))));
     }
 
     [Fact]
@@ -116,7 +125,7 @@ public class DesignerTests : IDisposable
         Ui.Answering(() => Ui.Click(designer, "klaipOlustur_Click"));
         using (Image mould = Image.FromFile(Path.Combine(folder, "Elma.png")))
         {
-            Assert.Equal(new Size(500, 300), mould.Size);
+            Assert.Equal(new Size(300, 500), mould.Size);
         }
         Assert.Equal(new Size(815, 355), Ui.Get<Panel>(designer, "pnlSurukle").Size);
     }
