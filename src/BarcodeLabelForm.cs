@@ -413,6 +413,7 @@ public sealed class BarcodeLabelForm : Form
         catch (Exception ex)
         {
             ErrorLogger.Log(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            MessageBox.Show(ex.Message.ToString(), ResourceStrings.Get(-678107249), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
     }
     
@@ -580,6 +581,7 @@ public sealed class BarcodeLabelForm : Form
         catch (Exception ex)
         {
             ErrorLogger.Log(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            MessageBox.Show(ex.Message.ToString(), ResourceStrings.Get(-678107249), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
     }
     
@@ -608,6 +610,7 @@ public sealed class BarcodeLabelForm : Form
         catch (Exception ex)
         {
             ErrorLogger.Log(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            MessageBox.Show(ex.Message.ToString(), ResourceStrings.Get(-678107249), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
     }
     
@@ -648,6 +651,9 @@ public sealed class BarcodeLabelForm : Form
         try
         {
             PrintPreviewDialog previewDialog = new PrintPreviewDialog();
+            this.pagePrintDocument.PrintPage -= new PrintPageEventHandler(this.ClearPage);
+            this.pagePrintDocument.PrintPage -= new PrintPageEventHandler(this.PrintBarcodePage);
+            this.pagePrintDocument.PrintPage -= new PrintPageEventHandler(this.PrintTextPage);
             this.pagePrintDocument.PrintPage += new PrintPageEventHandler(this.ClearPage);
             if (activeTab == 0)
             {
@@ -865,6 +871,9 @@ public sealed class BarcodeLabelForm : Form
         try
         {
             PrintPreviewDialog previewDialog = new PrintPreviewDialog();
+            this.singlePrintDocument.PrintPage -= new PrintPageEventHandler(this.ClearPage);
+            this.singlePrintDocument.PrintPage -= new PrintPageEventHandler(this.PrintSingleBarcode);
+            this.singlePrintDocument.PrintPage -= new PrintPageEventHandler(this.PrintSingleText);
             this.singlePrintDocument.PrintPage += new PrintPageEventHandler(this.ClearPage);
             PaperSize paperSize;
             if (activeTab == 0)

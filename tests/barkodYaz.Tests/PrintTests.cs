@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -118,6 +119,25 @@ public class PrintTests : IDisposable
         Bitmap text = Print("PrintSingleText");
         Assert.True(Inked(text, 10, 10, 60, 20));
         Assert.False(Inked(text, 100, 0, 750, 1100));
+    }
+
+    private string[] Handlers(string document)
+    {
+        return Ui.Get<PrintPageEventHandler>(Ui.Get<PrintDocument>(form, document), "PrintPage").GetInvocationList().Select(handler => handler.Method.Name).ToArray();
+    }
+
+    [Fact]
+    public void PreviewsAgainAfterSwitchingTabsDrawOnlyTheActiveTab()
+    {
+        Generate();
+        Ui.Answering(() => Ui.Click(form, "printButton_Click"));
+        Ui.Answering(() => Ui.Click(form, "singlePrintContextMenuItem_Click"));
+        BarcodeLabelForm.activeTab = 1;
+        Ui.Answering(() => Ui.Click(form, "printButton_Click"));
+        Ui.Answering(() => Ui.Click(form, "singlePrintContextMenuItem_Click"));
+
+        Assert.Equal(new[] { "ClearPage", "PrintTextPage" }, Handlers("pagePrintDocument"));
+        Assert.Equal(new[] { "ClearPage", "PrintSingleText" }, Handlers("singlePrintDocument"));
     }
 
     [Fact]

@@ -37,7 +37,8 @@ internal static class Ui
         Timer timer = new Timer { Interval = 100 };
         timer.Tick += (sender, e) =>
         {
-            foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(form => form.Modal).ToList())
+            // The innermost dialog only: Mono hangs when a modal form closes under another one still open.
+            foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(form => form.Modal).Reverse().Take(1).ToList())
             {
                 FieldInfo message = dialog.GetType().GetField("msgbox_text", Members);
                 texts.Add(message != null ? (string)message.GetValue(dialog) : dialog.Text);
