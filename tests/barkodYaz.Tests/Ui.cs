@@ -38,7 +38,8 @@ internal static class Ui
         timer.Tick += (sender, e) =>
         {
             // The innermost dialog only: Mono hangs when a modal form closes under another one still open.
-            foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(form => form.Modal).Reverse().Take(1).ToList())
+            Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(form => form.Modal);
+            if (dialog != null)
             {
                 FieldInfo message = dialog.GetType().GetField("msgbox_text", Members);
                 texts.Add(message != null ? (string)message.GetValue(dialog) : dialog.Text);
