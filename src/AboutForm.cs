@@ -24,7 +24,7 @@ public sealed class AboutForm : Form
 		}
 		catch (Exception ex)
 		{
-			ErrorLogger.dd(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+			ErrorLogger.Log(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
 		}
 	}
 

@@ -10,11 +10,6 @@ internal static class ErrorLogger
 		File.AppendAllText(Application.StartupPath + "/hata.log", time + " | " + source + " | " + message + Environment.NewLine);
 	}
 
-	public static void dd(string message, string source, string time)
-	{
-		Log(message, source, time);
-	}
-
 	public static void YazLog(string message, string source, string time)
 	{
 		Log(message, source, time);

@@ -77,7 +77,7 @@ public sealed class IniSettingsForm : Form
 		}
 		catch (Exception ex)
 		{
-			ErrorLogger.dd(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), Text, DateTime.Now.ToString());
+			ErrorLogger.Log(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), Text, DateTime.Now.ToString());
 		}
 	}
 
@@ -112,7 +112,7 @@ public sealed class IniSettingsForm : Form
 		}
 		catch (Exception ex)
 		{
-			ErrorLogger.dd(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), Text, DateTime.Now.ToString());
+			ErrorLogger.Log(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), Text, DateTime.Now.ToString());
 		}
 	}
 
@@ -147,7 +147,7 @@ public sealed class IniSettingsForm : Form
 		}
 		catch (Exception ex)
 		{
-			ErrorLogger.dd(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), Text, DateTime.Now.ToString());
+			ErrorLogger.Log(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), Text, DateTime.Now.ToString());
 		}
 	}
 
@@ -181,7 +181,7 @@ public sealed class IniSettingsForm : Form
 		}
 		catch (Exception ex)
 		{
-			ErrorLogger.dd(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), Text, DateTime.Now.ToString());
+			ErrorLogger.Log(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), Text, DateTime.Now.ToString());
 		}
 	}
 
@@ -200,7 +200,7 @@ public sealed class IniSettingsForm : Form
 		}
 		catch (Exception ex)
 		{
-			ErrorLogger.dd(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), Text, DateTime.Now.ToString());
+			ErrorLogger.Log(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), Text, DateTime.Now.ToString());
 		}
 	}
 

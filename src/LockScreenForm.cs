@@ -50,7 +50,7 @@ public sealed class LockScreenForm : Form
 		}
 		catch (Exception exception1)
 		{
-			ErrorLogger.dd(string.Concat(exception1.Message, Environment.NewLine, exception1.StackTrace), ResourceStrings.cy(-678104563), DateTime.Now.ToString());
+			ErrorLogger.Log(string.Concat(exception1.Message, Environment.NewLine, exception1.StackTrace), ResourceStrings.cy(-678104563), DateTime.Now.ToString());
 		}
 	}
 
@@ -78,7 +78,7 @@ public sealed class LockScreenForm : Form
 		}
 		catch (Exception exception1)
 		{
-			ErrorLogger.dd(string.Concat(exception1.Message, Environment.NewLine, exception1.StackTrace), Text, DateTime.Now.ToString());
+			ErrorLogger.Log(string.Concat(exception1.Message, Environment.NewLine, exception1.StackTrace), Text, DateTime.Now.ToString());
 		}
 	}
 
@@ -92,7 +92,7 @@ public sealed class LockScreenForm : Form
 		}
 		catch (Exception exception1)
 		{
-			ErrorLogger.dd(string.Concat(exception1.Message, Environment.NewLine, exception1.StackTrace), Text, DateTime.Now.ToString());
+			ErrorLogger.Log(string.Concat(exception1.Message, Environment.NewLine, exception1.StackTrace), Text, DateTime.Now.ToString());
 		}
 	}
 
@@ -108,7 +108,7 @@ public sealed class LockScreenForm : Form
 		}
 		catch (Exception exception1)
 		{
-			ErrorLogger.dd(string.Concat(exception1.Message, Environment.NewLine, exception1.StackTrace), Text, DateTime.Now.ToString());
+			ErrorLogger.Log(string.Concat(exception1.Message, Environment.NewLine, exception1.StackTrace), Text, DateTime.Now.ToString());
 		}
 	}
 

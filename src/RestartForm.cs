@@ -30,7 +30,7 @@ public sealed class RestartForm : Form
 		}
 		catch (Exception ex)
 		{
-			ErrorLogger.dd(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), "Yeniden başlatmada hata", DateTime.Now.ToString());
+			ErrorLogger.Log(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), "Yeniden başlatmada hata", DateTime.Now.ToString());
 		}
 	}
 
@@ -42,7 +42,7 @@ public sealed class RestartForm : Form
 		}
 		catch (Exception ex)
 		{
-			ErrorLogger.dd(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+			ErrorLogger.Log(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
 		}
 	}
 
@@ -55,7 +55,7 @@ public sealed class RestartForm : Form
 		}
 		catch (Exception ex)
 		{
-			ErrorLogger.dd(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+			ErrorLogger.Log(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
 		}
 	}
 
@@ -68,7 +68,7 @@ public sealed class RestartForm : Form
 		}
 		catch (Exception ex)
 		{
-			ErrorLogger.dd(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+			ErrorLogger.Log(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
 		}
 	}
 
@@ -82,7 +82,7 @@ public sealed class RestartForm : Form
 		}
 		catch (Exception ex)
 		{
-			ErrorLogger.dd(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+			ErrorLogger.Log(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
 		}
 	}
 
@@ -99,7 +99,7 @@ public sealed class RestartForm : Form
 		}
 		catch (Exception ex)
 		{
-			ErrorLogger.dd(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+			ErrorLogger.Log(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
 		}
 	}
 

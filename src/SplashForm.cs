@@ -39,7 +39,7 @@ public sealed class SplashForm : Form
 		}
 		catch (Exception exception1)
 		{
-			ErrorLogger.dd(exception1.Message, Text, DateTime.Now.ToString());
+			ErrorLogger.Log(exception1.Message, Text, DateTime.Now.ToString());
 		}
 	}
 
