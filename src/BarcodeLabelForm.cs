@@ -688,14 +688,14 @@ public sealed class BarcodeLabelForm : Form
     {
         try
         {
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ResourceStrings.Get(-678108283), string.Empty, this.topMarginValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ResourceStrings.Get(-678108241), string.Empty, this.leftMarginValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ResourceStrings.Get(-678108198), string.Empty, this.columnSpacingValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ColumnNames.KeyPrefix + ResourceStrings.Get(-678108223), string.Empty, this.offsetValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ResourceStrings.Get(-678108210), string.Empty, this.columnCountValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ResourceStrings.Get(-678108171), string.Empty, this.rowCountValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ResourceStrings.Get(-678108192), string.Empty, this.rowSpacingValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ResourceStrings.Get(-678108177), string.Empty, this.fontSizeValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.Get(-678108283), string.Empty, this.topMarginValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.Get(-678108241), string.Empty, this.leftMarginValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.Get(-678108198), string.Empty, this.columnSpacingValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ColumnNames.KeyPrefix + ResourceStrings.Get(-678108223), string.Empty, this.offsetValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.Get(-678108210), string.Empty, this.columnCountValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.Get(-678108171), string.Empty, this.rowCountValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.Get(-678108192), string.Empty, this.rowSpacingValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.Get(-678108177), string.Empty, this.fontSizeValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
             e.Graphics.PageUnit = GraphicsUnit.Pixel;
             int top = Convert.ToInt32(this.topMarginValue.ToString());
             int x;
@@ -745,14 +745,14 @@ public sealed class BarcodeLabelForm : Form
     {
         try
         {
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ResourceStrings.Get(-678108410), string.Empty, this.topMarginValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ResourceStrings.Get(-678108403), string.Empty, this.leftMarginValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ResourceStrings.Get(-678108360), string.Empty, this.columnSpacingValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ColumnNames.KeyPrefix + ResourceStrings.Get(-678108377), string.Empty, this.offsetValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ResourceStrings.Get(-678108372), string.Empty, this.columnCountValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ResourceStrings.Get(-678108325), string.Empty, this.rowCountValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ResourceStrings.Get(-678108346), string.Empty, this.rowSpacingValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ResourceStrings.Get(-678108339), string.Empty, this.fontSizeValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.Get(-678108410), string.Empty, this.topMarginValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.Get(-678108403), string.Empty, this.leftMarginValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.Get(-678108360), string.Empty, this.columnSpacingValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ColumnNames.KeyPrefix + ResourceStrings.Get(-678108377), string.Empty, this.offsetValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.Get(-678108372), string.Empty, this.columnCountValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.Get(-678108325), string.Empty, this.rowCountValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.Get(-678108346), string.Empty, this.rowSpacingValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.Get(-678108339), string.Empty, this.fontSizeValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
             e.Graphics.PageUnit = GraphicsUnit.Pixel;
             int top = Convert.ToInt32(this.topMarginValue.ToString());
             int x, column, columns, row;
@@ -795,14 +795,14 @@ public sealed class BarcodeLabelForm : Form
     {
         try
         {
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ResourceStrings.Get(-678108283), string.Empty, this.topMarginValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ResourceStrings.Get(-678108241), string.Empty, this.leftMarginValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ResourceStrings.Get(-678108198), string.Empty, this.columnSpacingValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ColumnNames.KeyPrefix + ResourceStrings.Get(-678108223), string.Empty, this.offsetValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ResourceStrings.Get(-678108210), string.Empty, this.columnCountValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ResourceStrings.Get(-678108171), string.Empty, this.rowCountValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ResourceStrings.Get(-678108192), string.Empty, this.rowSpacingValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ResourceStrings.Get(-678108177), string.Empty, this.fontSizeValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.Get(-678108283), string.Empty, this.topMarginValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.Get(-678108241), string.Empty, this.leftMarginValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.Get(-678108198), string.Empty, this.columnSpacingValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ColumnNames.KeyPrefix + ResourceStrings.Get(-678108223), string.Empty, this.offsetValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.Get(-678108210), string.Empty, this.columnCountValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.Get(-678108171), string.Empty, this.rowCountValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.Get(-678108192), string.Empty, this.rowSpacingValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.Get(-678108177), string.Empty, this.fontSizeValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
             e.Graphics.PageUnit = GraphicsUnit.Pixel;
             Convert.ToInt32(this.topMarginValue.ToString());
             Convert.ToInt32(this.leftMarginValue.ToString());
@@ -828,14 +828,14 @@ public sealed class BarcodeLabelForm : Form
     {
         try
         {
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ResourceStrings.Get(-678108410), string.Empty, this.topMarginValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ResourceStrings.Get(-678108403), string.Empty, this.leftMarginValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ResourceStrings.Get(-678108360), string.Empty, this.columnSpacingValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ColumnNames.KeyPrefix + ResourceStrings.Get(-678108377), string.Empty, this.offsetValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ResourceStrings.Get(-678108372), string.Empty, this.columnCountValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ResourceStrings.Get(-678108325), string.Empty, this.rowCountValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ResourceStrings.Get(-678108346), string.Empty, this.rowSpacingValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
-            GetPrivateProfileString(ColumnNames.IniSection ?? string.Empty, ResourceStrings.Get(-678108339), string.Empty, this.fontSizeValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.Get(-678108410), string.Empty, this.topMarginValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.Get(-678108403), string.Empty, this.leftMarginValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.Get(-678108360), string.Empty, this.columnSpacingValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ColumnNames.KeyPrefix + ResourceStrings.Get(-678108377), string.Empty, this.offsetValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.Get(-678108372), string.Empty, this.columnCountValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.Get(-678108325), string.Empty, this.rowCountValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.Get(-678108346), string.Empty, this.rowSpacingValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
+            GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.Get(-678108339), string.Empty, this.fontSizeValue, 255, Application.StartupPath + ResourceStrings.Get(-678108240));
             e.Graphics.PageUnit = GraphicsUnit.Pixel;
             Convert.ToInt32(this.topMarginValue.ToString());
             Convert.ToInt32(this.leftMarginValue.ToString());

@@ -85,30 +85,30 @@ public sealed class IniSettingsForm : Form
 	{
 		try
 		{
-			StringBuilder stringBuilder = new StringBuilder(255);
-			StringBuilder stringBuilder2 = new StringBuilder(255);
-			StringBuilder stringBuilder3 = new StringBuilder(255);
-			StringBuilder stringBuilder4 = new StringBuilder(255);
-			StringBuilder stringBuilder5 = new StringBuilder(255);
-			StringBuilder stringBuilder6 = new StringBuilder(255);
-			StringBuilder stringBuilder7 = new StringBuilder(255);
-			StringBuilder stringBuilder8 = new StringBuilder(255);
-			GetPrivateProfileString(ColumnNames.fr ?? string.Empty, ResourceStrings.cy(-678108410), string.Empty, stringBuilder, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
-			GetPrivateProfileString(ColumnNames.fr ?? string.Empty, ResourceStrings.cy(-678108403), string.Empty, stringBuilder2, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
-			GetPrivateProfileString(ColumnNames.fr ?? string.Empty, ResourceStrings.cy(-678108360), string.Empty, stringBuilder3, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
-			GetPrivateProfileString(ColumnNames.fr ?? string.Empty, ColumnNames.fs + ResourceStrings.cy(-678108377), string.Empty, stringBuilder4, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
-			GetPrivateProfileString(ColumnNames.fr ?? string.Empty, ResourceStrings.cy(-678108372), string.Empty, stringBuilder5, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
-			GetPrivateProfileString(ColumnNames.fr ?? string.Empty, ResourceStrings.cy(-678108325), string.Empty, stringBuilder6, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
-			GetPrivateProfileString(ColumnNames.fr ?? string.Empty, ResourceStrings.cy(-678108346), string.Empty, stringBuilder7, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
-			GetPrivateProfileString(ColumnNames.fr ?? string.Empty, ResourceStrings.cy(-678108339), string.Empty, stringBuilder8, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
-			field1TextBox.Text = stringBuilder.ToString();
-			field2TextBox.Text = stringBuilder2.ToString();
-			field3TextBox.Text = stringBuilder3.ToString();
-			field4TextBox.Text = stringBuilder4.ToString();
-			field5TextBox.Text = stringBuilder5.ToString();
-			field6TextBox.Text = stringBuilder6.ToString();
-			field7TextBox.Text = stringBuilder7.ToString();
-			field8TextBox.Text = stringBuilder8.ToString();
+			StringBuilder topMarginValue = new StringBuilder(255);
+			StringBuilder leftMarginValue = new StringBuilder(255);
+			StringBuilder columnSpacingValue = new StringBuilder(255);
+			StringBuilder offsetValue = new StringBuilder(255);
+			StringBuilder columnCountValue = new StringBuilder(255);
+			StringBuilder rowCountValue = new StringBuilder(255);
+			StringBuilder rowSpacingValue = new StringBuilder(255);
+			StringBuilder fontSizeValue = new StringBuilder(255);
+			GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.cy(-678108410), string.Empty, topMarginValue, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
+			GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.cy(-678108403), string.Empty, leftMarginValue, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
+			GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.cy(-678108360), string.Empty, columnSpacingValue, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
+			GetPrivateProfileString(ColumnNames.IniSection, ColumnNames.KeyPrefix + ResourceStrings.cy(-678108377), string.Empty, offsetValue, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
+			GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.cy(-678108372), string.Empty, columnCountValue, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
+			GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.cy(-678108325), string.Empty, rowCountValue, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
+			GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.cy(-678108346), string.Empty, rowSpacingValue, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
+			GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.cy(-678108339), string.Empty, fontSizeValue, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
+			field1TextBox.Text = topMarginValue.ToString();
+			field2TextBox.Text = leftMarginValue.ToString();
+			field3TextBox.Text = columnSpacingValue.ToString();
+			field4TextBox.Text = offsetValue.ToString();
+			field5TextBox.Text = columnCountValue.ToString();
+			field6TextBox.Text = rowCountValue.ToString();
+			field7TextBox.Text = rowSpacingValue.ToString();
+			field8TextBox.Text = fontSizeValue.ToString();
 		}
 		catch (Exception ex)
 		{
@@ -120,30 +120,30 @@ public sealed class IniSettingsForm : Form
 	{
 		try
 		{
-			StringBuilder stringBuilder = new StringBuilder(255);
-			StringBuilder stringBuilder2 = new StringBuilder(255);
-			StringBuilder stringBuilder3 = new StringBuilder(255);
-			StringBuilder stringBuilder4 = new StringBuilder(255);
-			StringBuilder stringBuilder5 = new StringBuilder(255);
-			StringBuilder stringBuilder6 = new StringBuilder(255);
-			StringBuilder stringBuilder7 = new StringBuilder(255);
-			StringBuilder stringBuilder8 = new StringBuilder(255);
-			GetPrivateProfileString(ColumnNames.fr ?? string.Empty, ResourceStrings.cy(-678108283), string.Empty, stringBuilder, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
-			GetPrivateProfileString(ColumnNames.fr ?? string.Empty, ResourceStrings.cy(-678108241), string.Empty, stringBuilder2, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
-			GetPrivateProfileString(ColumnNames.fr ?? string.Empty, ResourceStrings.cy(-678108198), string.Empty, stringBuilder3, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
-			GetPrivateProfileString(ColumnNames.fr ?? string.Empty, ColumnNames.fs + ResourceStrings.cy(-678108223), string.Empty, stringBuilder4, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
-			GetPrivateProfileString(ColumnNames.fr ?? string.Empty, ResourceStrings.cy(-678108210), string.Empty, stringBuilder5, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
-			GetPrivateProfileString(ColumnNames.fr ?? string.Empty, ResourceStrings.cy(-678108171), string.Empty, stringBuilder6, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
-			GetPrivateProfileString(ColumnNames.fr ?? string.Empty, ResourceStrings.cy(-678108192), string.Empty, stringBuilder7, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
-			GetPrivateProfileString(ColumnNames.fr ?? string.Empty, ResourceStrings.cy(-678108177), string.Empty, stringBuilder8, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
-			field1TextBox.Text = stringBuilder.ToString();
-			field2TextBox.Text = stringBuilder2.ToString();
-			field3TextBox.Text = stringBuilder3.ToString();
-			field4TextBox.Text = stringBuilder4.ToString();
-			field5TextBox.Text = stringBuilder5.ToString();
-			field6TextBox.Text = stringBuilder6.ToString();
-			field7TextBox.Text = stringBuilder7.ToString();
-			field8TextBox.Text = stringBuilder8.ToString();
+			StringBuilder topMarginValue = new StringBuilder(255);
+			StringBuilder leftMarginValue = new StringBuilder(255);
+			StringBuilder columnSpacingValue = new StringBuilder(255);
+			StringBuilder offsetValue = new StringBuilder(255);
+			StringBuilder columnCountValue = new StringBuilder(255);
+			StringBuilder rowCountValue = new StringBuilder(255);
+			StringBuilder rowSpacingValue = new StringBuilder(255);
+			StringBuilder fontSizeValue = new StringBuilder(255);
+			GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.cy(-678108283), string.Empty, topMarginValue, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
+			GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.cy(-678108241), string.Empty, leftMarginValue, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
+			GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.cy(-678108198), string.Empty, columnSpacingValue, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
+			GetPrivateProfileString(ColumnNames.IniSection, ColumnNames.KeyPrefix + ResourceStrings.cy(-678108223), string.Empty, offsetValue, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
+			GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.cy(-678108210), string.Empty, columnCountValue, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
+			GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.cy(-678108171), string.Empty, rowCountValue, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
+			GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.cy(-678108192), string.Empty, rowSpacingValue, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
+			GetPrivateProfileString(ColumnNames.IniSection, ResourceStrings.cy(-678108177), string.Empty, fontSizeValue, 255, Application.StartupPath + ResourceStrings.cy(-678108240));
+			field1TextBox.Text = topMarginValue.ToString();
+			field2TextBox.Text = leftMarginValue.ToString();
+			field3TextBox.Text = columnSpacingValue.ToString();
+			field4TextBox.Text = offsetValue.ToString();
+			field5TextBox.Text = columnCountValue.ToString();
+			field6TextBox.Text = rowCountValue.ToString();
+			field7TextBox.Text = rowSpacingValue.ToString();
+			field8TextBox.Text = fontSizeValue.ToString();
 		}
 		catch (Exception ex)
 		{
@@ -157,25 +157,25 @@ public sealed class IniSettingsForm : Form
 		{
 			if (BarcodeLabelForm.activeTab == 0)
 			{
-				WritePrivateProfileString(ColumnNames.fr ?? string.Empty, ResourceStrings.cy(-678108283), field1TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
-				WritePrivateProfileString(ColumnNames.fr ?? string.Empty, ResourceStrings.cy(-678108241), field2TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
-				WritePrivateProfileString(ColumnNames.fr ?? string.Empty, ResourceStrings.cy(-678108198), field3TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
-				WritePrivateProfileString(ColumnNames.fr ?? string.Empty, ColumnNames.fs + ResourceStrings.cy(-678108223), field4TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
-				WritePrivateProfileString(ColumnNames.fr ?? string.Empty, ResourceStrings.cy(-678108210), field5TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
-				WritePrivateProfileString(ColumnNames.fr ?? string.Empty, ResourceStrings.cy(-678108171), field6TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
-				WritePrivateProfileString(ColumnNames.fr ?? string.Empty, ResourceStrings.cy(-678108192), field7TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
-				WritePrivateProfileString(ColumnNames.fr ?? string.Empty, ResourceStrings.cy(-678108177), field8TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
+				WritePrivateProfileString(ColumnNames.IniSection, ResourceStrings.cy(-678108283), field1TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
+				WritePrivateProfileString(ColumnNames.IniSection, ResourceStrings.cy(-678108241), field2TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
+				WritePrivateProfileString(ColumnNames.IniSection, ResourceStrings.cy(-678108198), field3TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
+				WritePrivateProfileString(ColumnNames.IniSection, ColumnNames.KeyPrefix + ResourceStrings.cy(-678108223), field4TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
+				WritePrivateProfileString(ColumnNames.IniSection, ResourceStrings.cy(-678108210), field5TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
+				WritePrivateProfileString(ColumnNames.IniSection, ResourceStrings.cy(-678108171), field6TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
+				WritePrivateProfileString(ColumnNames.IniSection, ResourceStrings.cy(-678108192), field7TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
+				WritePrivateProfileString(ColumnNames.IniSection, ResourceStrings.cy(-678108177), field8TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
 			}
 			else
 			{
-				WritePrivateProfileString(ColumnNames.fr ?? string.Empty, ResourceStrings.cy(-678108410), field1TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
-				WritePrivateProfileString(ColumnNames.fr ?? string.Empty, ResourceStrings.cy(-678108403), field2TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
-				WritePrivateProfileString(ColumnNames.fr ?? string.Empty, ResourceStrings.cy(-678108360), field3TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
-				WritePrivateProfileString(ColumnNames.fr ?? string.Empty, ColumnNames.fs + ResourceStrings.cy(-678108377), field4TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
-				WritePrivateProfileString(ColumnNames.fr ?? string.Empty, ResourceStrings.cy(-678108372), field5TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
-				WritePrivateProfileString(ColumnNames.fr ?? string.Empty, ResourceStrings.cy(-678108325), field6TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
-				WritePrivateProfileString(ColumnNames.fr ?? string.Empty, ResourceStrings.cy(-678108346), field7TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
-				WritePrivateProfileString(ColumnNames.fr ?? string.Empty, ResourceStrings.cy(-678108339), field8TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
+				WritePrivateProfileString(ColumnNames.IniSection, ResourceStrings.cy(-678108410), field1TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
+				WritePrivateProfileString(ColumnNames.IniSection, ResourceStrings.cy(-678108403), field2TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
+				WritePrivateProfileString(ColumnNames.IniSection, ResourceStrings.cy(-678108360), field3TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
+				WritePrivateProfileString(ColumnNames.IniSection, ColumnNames.KeyPrefix + ResourceStrings.cy(-678108377), field4TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
+				WritePrivateProfileString(ColumnNames.IniSection, ResourceStrings.cy(-678108372), field5TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
+				WritePrivateProfileString(ColumnNames.IniSection, ResourceStrings.cy(-678108325), field6TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
+				WritePrivateProfileString(ColumnNames.IniSection, ResourceStrings.cy(-678108346), field7TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
+				WritePrivateProfileString(ColumnNames.IniSection, ResourceStrings.cy(-678108339), field8TextBox.Text, Application.StartupPath + ResourceStrings.cy(-678108240));
 			}
 			MessageBox.Show(ResourceStrings.cy(-678114397), ResourceStrings.cy(-678109070), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 		}
