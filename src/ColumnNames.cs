@@ -29,22 +29,12 @@ internal sealed class ColumnNames
 
 	public static bool IsAdmin;
 
-	public static string fr
-	{
-		get { return IniSection; }
-	}
-
-	public static string fs
-	{
-		get { return KeyPrefix; }
-	}
-
-	public void fy()
+	public void ReadIsAdmin()
 	{
 		IsAdmin = new WindowsPrincipal(WindowsIdentity.GetCurrent()).IsInRole(WindowsBuiltInRole.Administrator);
 	}
 
-	public string rp()
+	public string GetMachineName()
 	{
 		return Environment.MachineName;
 	}

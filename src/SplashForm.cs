@@ -30,8 +30,7 @@ public sealed class SplashForm : Form
 			{
 				Visible = false;
 				splashTimer.Stop();
-				ColumnNames columnNames = new ColumnNames();
-				columnNames.fy();
+				new ColumnNames().ReadIsAdmin();
 				BarcodeLabelForm barcodeLabelForm = new BarcodeLabelForm();
 				barcodeLabelForm.Show();
 			}
