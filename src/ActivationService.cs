@@ -24,9 +24,9 @@ public class ActivationService : SoapHttpClientProtocol
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2556.0")]
-public sealed class h : AsyncCompletedEventArgs
+public sealed class ResponseEventArgs : AsyncCompletedEventArgs
 {
-	internal h(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+	internal ResponseEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
 	{
 	}
 }

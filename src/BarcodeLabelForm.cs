@@ -122,7 +122,7 @@ public sealed class BarcodeLabelForm : Form
             string selectedType;
             if ((selectedType = this.barcodeTypeComboBox.SelectedItem.ToString()) != null)
             {
-                if (EncodingTables.CodeTableA == null)
+                if (EncodingTables.BarcodeTypeIndexes == null)
                 {
                     Dictionary<string, int> table = new Dictionary<string, int>(25);
                     table.Add(ResourceStrings.Get(-678107692), 0);
@@ -150,10 +150,10 @@ public sealed class BarcodeLabelForm : Form
                     table.Add(ResourceStrings.Get(-678107590), 22);
                     table.Add(ResourceStrings.Get(-678107605), 23);
                     table.Add(ResourceStrings.Get(-678107563), 24);
-                    EncodingTables.CodeTableA = table;
+                    EncodingTables.BarcodeTypeIndexes = table;
                 }
                 int index;
-                if (EncodingTables.CodeTableA.TryGetValue(selectedType, out index))
+                if (EncodingTables.BarcodeTypeIndexes.TryGetValue(selectedType, out index))
                 {
                     switch (index)
                     {
@@ -727,9 +727,9 @@ public sealed class BarcodeLabelForm : Form
                     }
                     else
                     {
-                        e.Graphics.DrawString(this.nameTextBox.Text + ResourceStrings.Get(-678107926) + this.captionTextBox.Text, font, Brushes.Black, (float)x, (float)top);
+                        e.Graphics.DrawString(this.nameTextBox.Text + ResourceStrings.Get(-678107926) + this.captionTextBox.Text, font, Brushes.Black, x, top);
                         e.Graphics.DrawImage(image, x, top + (offset - 7));
-                        e.Graphics.DrawString(this.codeTextBox.Text, font, Brushes.Black, (float)x, (float)(top + this.barcodePictureBox.Image.Height + (offset - 3) * 3));
+                        e.Graphics.DrawString(this.codeTextBox.Text, font, Brushes.Black, x, top + this.barcodePictureBox.Image.Height + (offset - 3) * 3);
                         x += columnSpacing;
                     }
                 }
@@ -778,7 +778,7 @@ public sealed class BarcodeLabelForm : Form
                     }
                     else
                     {
-                        e.Graphics.DrawString(this.textPreviewLabel.Text, font, Brushes.Black, (float)x, (float)top);
+                        e.Graphics.DrawString(this.textPreviewLabel.Text, font, Brushes.Black, x, top);
                         x += columnSpacing;
                     }
                 }

@@ -2,5 +2,5 @@ using System.Collections.Generic;
 
 internal static class EncodingTables
 {
-	public static Dictionary<string, int> CodeTableA;
+	public static Dictionary<string, int> BarcodeTypeIndexes;
 }
