@@ -23,7 +23,7 @@ internal static partial class IntegrityChecker
 		}
 		lock (State)
 		{
-			long hash = State.ed();
+			long hash = State.Get();
 			if (hash == 0L)
 			{
 				Assembly assembly = Assembly.GetExecutingAssembly();
@@ -48,7 +48,7 @@ internal static partial class IntegrityChecker
 				}
 				data.AddRange(Encoding.Unicode.GetBytes(assemblyName.Name));
 				int typeToken = GetToken(typeof(IntegrityChecker));
-				int markerValue = AssemblyMarker.ei();
+				int markerValue = AssemblyMarker.Token();
 				data.Add((byte)(typeToken >> 16));
 				data.Add((byte)(markerValue >> 16));
 				data.Add((byte)(typeToken >> 8));
@@ -71,7 +71,7 @@ internal static partial class IntegrityChecker
 				accumulator += accumulator << 30;
 				hash = (long)accumulator;
 				hash ^= 6463196638029917958L;
-				State.ed(hash);
+				State.Set(hash);
 			}
 			return hash;
 		}
@@ -122,7 +122,7 @@ internal static partial class IntegrityChecker
 
 		public HashState()
 		{
-			ed(0L);
+			Set(0L);
 		}
 	}
 
@@ -135,7 +135,7 @@ internal static partial class IntegrityChecker
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static int ResolveToken()
 		{
-			return IntegrityChecker.z.ef(IntegrityChecker.GetToken(typeof(IntegrityChecker.TokenResolver)), IntegrityChecker.z.eh(IntegrityChecker.z.eg(IntegrityChecker.GetToken(typeof(IntegrityChecker.MethodMarker)), IntegrityChecker.GetToken(typeof(IntegrityChecker.AssemblyMarker))), IntegrityChecker.z.eh(IntegrityChecker.GetToken(typeof(IntegrityChecker.TypeMarker)) ^ ~unchecked(-(-~~-~-~1566329337)), IntegrityChecker.MethodMarker.em())));
+			return IntegrityChecker.Arithmetic.Xor(IntegrityChecker.GetToken(typeof(IntegrityChecker.TokenResolver)), IntegrityChecker.Arithmetic.Multiply(IntegrityChecker.Arithmetic.Add(IntegrityChecker.GetToken(typeof(IntegrityChecker.MethodMarker)), IntegrityChecker.GetToken(typeof(IntegrityChecker.AssemblyMarker))), IntegrityChecker.Arithmetic.Multiply(IntegrityChecker.GetToken(typeof(IntegrityChecker.TypeMarker)) ^ ~unchecked(-(-~~-~-~1566329337)), IntegrityChecker.MethodMarker.Token())));
 		}
 	}
 

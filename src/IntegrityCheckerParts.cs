@@ -1,14 +1,14 @@
-// The other half of IntegrityChecker: only what its first half needs to compile.
+// IntegrityChecker: the hash state's value, the marker tokens and the arithmetic of ResolveToken.
 internal static partial class IntegrityChecker
 {
 	private sealed partial class HashState
 	{
-		internal long ed()
+		internal long Get()
 		{
 			return ((long)high << 32) | (uint)low;
 		}
 
-		internal void ed(long value)
+		internal void Set(long value)
 		{
 			low = (int)value;
 			high = (int)(value >> 32);
@@ -17,7 +17,7 @@ internal static partial class IntegrityChecker
 
 	private sealed partial class AssemblyMarker
 	{
-		internal static int ei()
+		internal static int Token()
 		{
 			return GetToken(typeof(AssemblyMarker));
 		}
@@ -25,25 +25,25 @@ internal static partial class IntegrityChecker
 
 	private sealed partial class MethodMarker
 	{
-		internal static int em()
+		internal static int Token()
 		{
 			return GetToken(typeof(MethodMarker));
 		}
 	}
 
-	private static class z
+	private static class Arithmetic
 	{
-		internal static int ef(int left, int right)
+		internal static int Xor(int left, int right)
 		{
 			return left ^ right;
 		}
 
-		internal static int eg(int left, int right)
+		internal static int Add(int left, int right)
 		{
 			return left + right;
 		}
 
-		internal static int eh(int left, int right)
+		internal static int Multiply(int left, int right)
 		{
 			return left * right;
 		}
