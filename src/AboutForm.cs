@@ -15,7 +15,7 @@ public sealed class AboutForm : Form
 		InitializeComponent();
 	}
 
-	private void SplashForm2_Load(object sender, EventArgs e)
+	private void AboutForm_Load(object sender, EventArgs e)
 	{
 		try
 		{
@@ -90,7 +90,7 @@ public sealed class AboutForm : Form
 		this.pictureBox.TabIndex = 0;
 		this.pictureBox.TabStop = false;
 		// 
-		// SplashForm2
+		// AboutForm
 		// 
 		this.AutoScaleDimensions = new SizeF(6F, 13F);
 		this.AutoScaleMode = AutoScaleMode.Font;
@@ -108,7 +108,7 @@ public sealed class AboutForm : Form
 		this.StartPosition = FormStartPosition.CenterScreen;
 		this.Text = ResourceStrings.cy(-678101446);
 		this.TopMost = true;
-		this.Load += new EventHandler(this.SplashForm2_Load);
+		this.Load += new EventHandler(this.AboutForm_Load);
 		this.groupBox.ResumeLayout(false);
 		this.groupBox.PerformLayout();
 		((System.ComponentModel.ISupportInitialize)(this.pictureBox)).EndInit();

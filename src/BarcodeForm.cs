@@ -19,8 +19,8 @@ public sealed class BarcodeForm : Form
 
     //PRIVATE
     int onc;
-    int artis;
-    int azalis;
+    int ilkAlan;
+    int ilkBoy;
     bool dragging;
     Point dragPoint;
     bool dragging_e;
@@ -96,8 +96,8 @@ public sealed class BarcodeForm : Form
 
             if (trckAlan.Value == 0)
             {
-                BarWidth = artis;
-                BarHeight = azalis;
+                BarWidth = ilkAlan;
+                BarHeight = ilkBoy;
                 txtAlan.Text = BarWidth.ToString();
                 txtBoy.Text = BarHeight.ToString();
             }
@@ -114,14 +114,14 @@ public sealed class BarcodeForm : Form
     //AYARLARI OKU
     private void BarcodeForm_Load(object sender, EventArgs e)
     {
-        azalis = BarHeight;
-        artis = BarWidth;
+        ilkBoy = BarHeight;
+        ilkAlan = BarWidth;
         txtAlan.Text = BarWidth.ToString();
         txtBoy.Text = BarHeight.ToString();
         txtPnt.Text = "8";
         ayarlari_oku();
 
-        kalipYukseklik();
+        kayitliKalipKontrol();
         barkod_olustur();
         ayarlariVeritabanindanOku();
     }
@@ -195,7 +195,7 @@ public sealed class BarcodeForm : Form
         }
     }
 
-    private void kalipYukseklik()
+    private void kayitliKalipKontrol()
     {
         try
         {
@@ -397,13 +397,13 @@ public sealed class BarcodeForm : Form
         dragging = false;
     }
 
-    private void label8_MouseDown(object sender, MouseEventArgs e)
+    private void label7_MouseDown(object sender, MouseEventArgs e)
     {
         dragging_r = true;
         dragPoint_r = e.Location;
     }
 
-    private void label8_MouseMove(object sender, MouseEventArgs e)
+    private void label7_MouseMove(object sender, MouseEventArgs e)
     {
         if (dragging_r)
         {
@@ -412,7 +412,7 @@ public sealed class BarcodeForm : Form
         }
     }
 
-    private void label8_MouseUp(object sender, MouseEventArgs e)
+    private void label7_MouseUp(object sender, MouseEventArgs e)
     {
         dragging_r = false;
     }
@@ -637,7 +637,7 @@ public sealed class BarcodeForm : Form
         }
     }
 
-    private void klaipOlustur_Click(object sender, EventArgs e)
+    private void kalipOlustur_Click(object sender, EventArgs e)
     {
         try
         {
@@ -847,9 +847,9 @@ public sealed class BarcodeForm : Form
         this.label7.Size = new System.Drawing.Size(16, 13);
         this.label7.TabIndex = 3;
         this.label7.Text = "...";
-        this.label7.MouseDown += new System.Windows.Forms.MouseEventHandler(this.label8_MouseDown);
-        this.label7.MouseMove += new System.Windows.Forms.MouseEventHandler(this.label8_MouseMove);
-        this.label7.MouseUp += new System.Windows.Forms.MouseEventHandler(this.label8_MouseUp);
+        this.label7.MouseDown += new System.Windows.Forms.MouseEventHandler(this.label7_MouseDown);
+        this.label7.MouseMove += new System.Windows.Forms.MouseEventHandler(this.label7_MouseMove);
+        this.label7.MouseUp += new System.Windows.Forms.MouseEventHandler(this.label7_MouseUp);
         // 
         // label5
         // 
@@ -904,7 +904,7 @@ public sealed class BarcodeForm : Form
         this.kalipAyarlariToolStripMenuItem.Name = "kalipAyarlariToolStripMenuItem";
         this.kalipAyarlariToolStripMenuItem.Size = new System.Drawing.Size(138, 22);
         this.kalipAyarlariToolStripMenuItem.Text = "İndirme Ayarları";
-        this.kalipAyarlariToolStripMenuItem.Click += new System.EventHandler(this.klaipOlustur_Click);
+        this.kalipAyarlariToolStripMenuItem.Click += new System.EventHandler(this.kalipOlustur_Click);
         // 
         // kalipBoyutuToolStripMenuItem
         // 

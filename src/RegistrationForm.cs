@@ -36,7 +36,7 @@ public sealed class RegistrationForm : Form
 
     public RegistrationForm()
     {
-        RunInitComponents(); 
+        InitializeComponent(); 
     }
 
     private void btn_XMLOlusturClick(object sender, EventArgs e)
@@ -76,7 +76,7 @@ public sealed class RegistrationForm : Form
                                  StringCrypto.txtParam(TB_SicilNo.Text,string.Empty), 
                                  StringCrypto.txtParam(TB_AkaryakitSirketUnvani.Text,string.Empty), 
                                  StringCrypto.txtParam( GetBoardSerial(),string.Empty),
-                                 StringCrypto.txtParam(GetMacAddress(),string.Empty),
+                                 StringCrypto.txtParam(GetDiskSerial(),string.Empty),
                                  StringCrypto.txtParam(GetMachineName(), string.Empty),
                                  StringCrypto.txtParam(GetProductName(),string.Empty), 
                                  StringCrypto.txtParam(GetProgramAdi(),string.Empty), 
@@ -176,7 +176,7 @@ public sealed class RegistrationForm : Form
 
     }
 
-    public string GetMacAddress()
+    public string GetDiskSerial()
     {
         {
             try
@@ -252,7 +252,7 @@ public sealed class RegistrationForm : Form
     /// Required method for Designer support - do not modify 
     /// the contents of this method with the code editor.
     /// </summary>
-    private void RunInitComponents()
+    private void InitializeComponent()
     {
         System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RegistrationForm));
         GB_Basvuru = new System.Windows.Forms.GroupBox();

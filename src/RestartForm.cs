@@ -46,7 +46,7 @@ public sealed class RestartForm : Form
 		}
 	}
 
-	private void retRestart_Load(object sender, EventArgs e)
+	private void RestartForm_Load(object sender, EventArgs e)
 	{
 		try
 		{
@@ -59,7 +59,7 @@ public sealed class RestartForm : Form
 		}
 	}
 
-	private void retRestart_ClientSizeChanged(object sender, EventArgs e)
+	private void RestartForm_ClientSizeChanged(object sender, EventArgs e)
 	{
 		try
 		{
@@ -192,8 +192,8 @@ public sealed class RestartForm : Form
 		this.StartPosition = FormStartPosition.CenterScreen;
 		this.Text = ResourceStrings.cy(-678116802);
 		this.TopMost = true;
-		this.Load += new EventHandler(this.retRestart_Load);
-		this.ClientSizeChanged += new EventHandler(this.retRestart_ClientSizeChanged);
+		this.Load += new EventHandler(this.RestartForm_Load);
+		this.ClientSizeChanged += new EventHandler(this.RestartForm_ClientSizeChanged);
 		((System.ComponentModel.ISupportInitialize)(this.pictureBox)).EndInit();
 		this.ResumeLayout(false);
 	}

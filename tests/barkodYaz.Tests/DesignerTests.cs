@@ -122,7 +122,7 @@ public class DesignerTests : IDisposable
         Ui.Get<ToolStripTextBox>(designer, "txtKalipGenislik").Text = "300";
         Ui.Get<ToolStripTextBox>(designer, "txtKalipYukseklik").Text = "500";
         Assert.Contains("KalipGenislik=300", File.ReadAllText(Application.StartupPath + "/app_ayar.ini"));
-        Ui.Answering(() => Ui.Click(designer, "klaipOlustur_Click"));
+        Ui.Answering(() => Ui.Click(designer, "kalipOlustur_Click"));
         using (Image mould = Image.FromFile(Path.Combine(folder, "Elma.png")))
         {
             Assert.Equal(new Size(300, 500), mould.Size);
