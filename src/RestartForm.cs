@@ -198,3 +198,23 @@ public sealed class RestartForm : Form
 		this.ResumeLayout(false);
 	}
 }
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2556.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public sealed class StringArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
+{
+
+	private object[] results;
+
+	internal StringArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+			base(exception, cancelled, userState)
+	{
+		this.results = results;
+	}
+
+	public string[] GetResults()
+	{
+		this.RaiseExceptionIfNecessary();
+		return ((string[])(this.results[0]));
+	}
+}
