@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
-// The obfuscator's string table: its encrypted original is lost, so each text is written from
-// where the program uses it.
+// The program's string table: the text of each id it uses.
 internal static class ResourceStrings
 {
 	private static readonly Dictionary<int, string> Table = new Dictionary<int, string>
