@@ -48,9 +48,9 @@ public sealed class LockScreenForm : Form
 			Process.Start(Application.ExecutablePath);
 			Application.Exit();
 		}
-		catch (Exception exception1)
+		catch (Exception ex)
 		{
-			ErrorLogger.Log(string.Concat(exception1.Message, Environment.NewLine, exception1.StackTrace), ResourceStrings.cy(-678104563), DateTime.Now.ToString());
+			ErrorLogger.Log(string.Concat(ex.Message, Environment.NewLine, ex.StackTrace), ResourceStrings.cy(-678104563), DateTime.Now.ToString());
 		}
 	}
 
@@ -76,9 +76,9 @@ public sealed class LockScreenForm : Form
 				restartForm.Show();
 			}
 		}
-		catch (Exception exception1)
+		catch (Exception ex)
 		{
-			ErrorLogger.Log(string.Concat(exception1.Message, Environment.NewLine, exception1.StackTrace), Text, DateTime.Now.ToString());
+			ErrorLogger.Log(string.Concat(ex.Message, Environment.NewLine, ex.StackTrace), Text, DateTime.Now.ToString());
 		}
 	}
 
@@ -90,9 +90,9 @@ public sealed class LockScreenForm : Form
 			aboutForm.Show();
 			Close();
 		}
-		catch (Exception exception1)
+		catch (Exception ex)
 		{
-			ErrorLogger.Log(string.Concat(exception1.Message, Environment.NewLine, exception1.StackTrace), Text, DateTime.Now.ToString());
+			ErrorLogger.Log(string.Concat(ex.Message, Environment.NewLine, ex.StackTrace), Text, DateTime.Now.ToString());
 		}
 	}
 
@@ -106,9 +106,9 @@ public sealed class LockScreenForm : Form
 				RestartApplication();
 			}
 		}
-		catch (Exception exception1)
+		catch (Exception ex)
 		{
-			ErrorLogger.Log(string.Concat(exception1.Message, Environment.NewLine, exception1.StackTrace), Text, DateTime.Now.ToString());
+			ErrorLogger.Log(string.Concat(ex.Message, Environment.NewLine, ex.StackTrace), Text, DateTime.Now.ToString());
 		}
 	}
 

@@ -36,9 +36,9 @@ public sealed class SplashForm : Form
 			}
 			countdown--;
 		}
-		catch (Exception exception1)
+		catch (Exception ex)
 		{
-			ErrorLogger.Log(exception1.Message, Text, DateTime.Now.ToString());
+			ErrorLogger.Log(ex.Message, Text, DateTime.Now.ToString());
 		}
 	}
 
